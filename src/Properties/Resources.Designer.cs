@@ -1,7 +1,5 @@
 namespace RocksmithToolsLauncher.Properties
 {
-    using System;
-
     /// <summary>
     /// A strongly-typed resource class, for looking up the images in Resources.resx.
     /// </summary>
