@@ -221,7 +221,7 @@ namespace RocksmithToolsLauncher
                     continue;
                 }
 
-                if (ctrl is Button || ctrl is TextBox || ctrl is ListView || ctrl is ComboBox || ctrl is LinkLabel || ctrl is CheckBox || container is Label)
+                if (ctrl is Button || ctrl is TextBox || ctrl is ListView || ctrl is ComboBox || ctrl is LinkLabel || ctrl is CheckBox || ctrl is Label)
                     ctrl.Enabled = enable;
             }
 

@@ -96,6 +96,10 @@ namespace RocksmithToolsLauncher.Tests
             Assert.IsTrue(Field<Button>("btnCFSM").Enabled);
             Assert.IsTrue(Field<Button>("btnTextCFSM").Enabled);
             Assert.IsTrue(form.TopMost);
+
+            // Toggling the whole form reaches the status label inside the task bar panel.
+            typeof(frmMain).GetMethod("ToggleUI", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { false });
+            Assert.IsFalse(Field<Label>("lblStatus").Enabled);
         }
 
         [Test]
